@@ -13,7 +13,7 @@ using SinaDesktop.SinaDataService;
 
 namespace DataServiceHost
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, IncludeExceptionDetailInFaults = true)]
     public class DataService : IDataServiceHost
     {
         class User { public string Id, Password; public XElement Seed; public string Name => (string)Seed.Attribute("TwitterName"); }
