@@ -6,6 +6,7 @@ using Xunit;
 namespace DataService.Tests
 {
     // The refusals that the jobs rest on end in the Completed event's Error, and Result rethrows them.
+    [Collection("Data service")]
     public class ErrorPathTests : ClientTests
     {
         public ErrorPathTests(ServiceFixture service) : base(service)

@@ -9,6 +9,7 @@ using Xunit;
 namespace DataService.Tests
 {
     // One test a job of JOBS.md, through DataServiceClient against the stand-in.
+    [Collection("Data service")]
     public class JobTests : ClientTests
     {
         public JobTests(ServiceFixture service) : base(service)

@@ -38,13 +38,19 @@ namespace DataService.Tests
         }
     }
 
+    // One host for the whole run: opening two at once makes Mono's HTTP listener refuse a prefix.
+    [CollectionDefinition("Data service")]
+    public class DataServiceCollection : ICollectionFixture<ServiceFixture>
+    {
+    }
+
     public class Account
     {
         public string Id, Pwd, Token, Secret;
     }
 
     // Each test signs in as users of its own, so that the tests share one store.
-    public abstract class ClientTests : IClassFixture<ServiceFixture>, IDisposable
+    public abstract class ClientTests : IDisposable
     {
         protected const string Format = "json";
         protected readonly ServiceFixture Service;
