@@ -157,7 +157,7 @@ namespace DataServiceHost
         {
             var caller = Caller(apiToken, apiTokenSecret);
             var status = StatusById(statusid);
-            if (!favourites.Any(f => f.User == caller && f.Status == status))
+            if (!IsFavorite(status, caller))
                 favourites.Add(new Favourite { Seq = ++seq, User = caller, Status = status });
             return Copy<FavoriteList>(ToStatus(status, caller));
         }
@@ -181,7 +181,7 @@ namespace DataServiceHost
             var caller = Caller(apiToken, apiTokenSecret);
             var followed = UserById(userid);
             if (followed == caller) throw new FaultException("A user can't follow itself.");
-            if (!follows.Any(f => f.Follower == caller && f.Followed == followed))
+            if (!IsFollowing(caller, followed))
                 follows.Add(new Follow { Seq = ++seq, Follower = caller, Followed = followed });
             return followed.Id;
         }
@@ -280,7 +280,7 @@ namespace DataServiceHost
 
         IEnumerable<Status> FriendTimeline(User user)
         {
-            return statuses.Where(s => s.Author == user || follows.Any(f => f.Follower == user && f.Followed == s.Author));
+            return statuses.Where(s => s.Author == user || IsFollowing(user, s.Author));
         }
 
         IEnumerable<Status> Mentions(User user)
@@ -302,7 +302,7 @@ namespace DataServiceHost
             result.FriendCount = follows.Count(f => f.Follower == user);
             result.StatusesCount = statuses.Count(s => s.Author == user);
             result.FavouriteCount = favourites.Count(f => f.User == user);
-            result.IsFollowing = follows.Any(f => f.Follower == caller && f.Followed == user);
+            result.IsFollowing = IsFollowing(caller, user);
             var latest = Newest(statuses.Where(s => s.Author == user)).FirstOrDefault();
             result.StatusItems = latest == null ? null : ToStatusList(latest, caller);
             return result;
@@ -378,6 +378,11 @@ namespace DataServiceHost
         bool IsFavorite(Status status, User user)
         {
             return favourites.Any(f => f.User == user && f.Status == status);
+        }
+
+        bool IsFollowing(User follower, User followed)
+        {
+            return follows.Any(f => f.Follower == follower && f.Followed == followed);
         }
 
         static IEnumerable<Status> Newest(IEnumerable<Status> list)
