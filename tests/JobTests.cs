@@ -59,6 +59,11 @@ namespace DataService.Tests
             Assert.Equal(status.ThumbnailPic, status.OriginalSizePic);
             Assert.Equal(bytes, File.ReadAllBytes(new Uri(status.ThumbnailPic).LocalPath));
             Assert.StartsWith(Service.Pictures, new Uri(status.MiddleSizePic).LocalPath);
+
+            var b = SignIn();
+            Run<UploadHttpWebRequestByoAuthCompletedEventArgs>(h => Client.UploadHttpWebRequestByoAuthCompleted += h,
+                () => Client.UploadHttpWebRequestByoAuthAsync(b.Id, b.Pwd, "same file name", "cat.png", new byte[] { 1, 2, 3 }, b.Token, b.Secret));
+            Assert.Equal(bytes, File.ReadAllBytes(new Uri(status.ThumbnailPic).LocalPath));
         }
 
         [Fact]
@@ -216,6 +221,7 @@ namespace DataService.Tests
             var b = SignIn();
             var mention = Post(b, "hello @" + a.Id + " how are you");
             Post(b, "no one named");
+            Post(b, "hello @" + a.Id + "x, a longer name");
             var mentions = Run<GetMentionsCompletedEventArgs>(h => Client.GetMentionsCompleted += h, () => Client.GetMentionsAsync(Format, a.Token, a.Secret)).Result;
             Assert.Equal(mention, mentions.Single().FriendTwitterID);
             Assert.Equal(b.Id, mentions.Single().UsersItem.UserID);

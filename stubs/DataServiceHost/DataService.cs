@@ -8,6 +8,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
+using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using SinaDesktop.SinaDataService;
 
@@ -106,7 +107,7 @@ namespace DataServiceHost
             if (caller.Id != userID || caller.Password != pwd) throw new FaultException("The user id and password are not the signed-in user's.");
             if (string.IsNullOrEmpty(status)) throw new FaultException("A status needs text.");
             Directory.CreateDirectory(pictures);
-            var path = Path.Combine(pictures, Path.GetFileName(filename));
+            var path = Path.Combine(pictures, Guid.NewGuid().ToString("N") + "-" + Path.GetFileName(filename));
             File.WriteAllBytes(path, imageStream);
             return Id(AddStatus(caller, status, new Uri(path).AbsoluteUri, null).Id);
         }
@@ -285,7 +286,7 @@ namespace DataServiceHost
 
         IEnumerable<Status> Mentions(User user)
         {
-            return statuses.Where(s => s.Text.Contains("@" + user.Name));
+            return statuses.Where(s => Regex.IsMatch(s.Text, "@" + Regex.Escape(user.Name) + @"(?![\w-])"));
         }
 
         string Unread(User user, string type, IEnumerable<int> seqs)
